@@ -8,7 +8,7 @@ public class Splash : MonoBehaviour {
 StartApp.StartAppWrapper.init(); 
 	}
 	
-	void onGUI () {
+	void OnGUI () {
 		StartApp.StartAppWrapper.showSplash();
 	}
 	void Update () {
